@@ -22,17 +22,17 @@ namespace GlobalResources.Tests
         [Fact]
         public void AssetReadsItsTexts()
         {
-            Assert.Equal("Serial Number", asset.Serial_Number);
-            Assert.Equal("Contracts Expiring in 7 Days", asset.ContractsExp7d);
-            Assert.Equal("invalid part of asset id.", asset.invalid_part_of_asset_id);
+            Assert.Equal("Asset User API", asset.Asset_User);
+            Assert.Equal("<Clear User>", asset.Clear_User);
+            Assert.Equal("Expire within 1 Week", asset.ContractsExp7d);
         }
 
         [Fact]
         public void CallReadsItsTexts()
         {
-            Assert.Equal("Step 1: Select or create user", call.Step1_SelOrCreateUser);
-            Assert.Equal("Request ID must be a number.", call.ReqIDBeNumber);
-            Assert.Equal("The note cannot be longer than 250 characters.", call.NoteMax250);
+            Assert.Equal("Step 1: Find or create call", call.Step1_SelOrCreateUser);
+            Assert.Equal("Enter reason first and drop selected asset, then cancel SR.", call.EnterCancelReason);
+            Assert.Equal("Find caller by clicking find call. You may create new caller by entering data and clicking \"Create User\"", call.FindOrCreateCallerHint);
         }
 
         [Fact]
